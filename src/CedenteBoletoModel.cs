@@ -1,0 +1,17 @@
+using System;
+
+namespace CalneBex.Models
+{
+    /// <summary>
+    /// Slip instructions and due date.
+    /// </summary>
+    public class CedenteBoletoModel
+    {
+        public int Id { get; set; }
+        public string Instrucao1 { get; set; }
+        public string Instrucao2 { get; set; }
+        public string Instrucao3 { get; set; }
+        public string Instrucao4 { get; set; }
+        public DateTime DataVencimento { get; set; }
+    }
+}

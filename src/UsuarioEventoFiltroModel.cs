@@ -1,0 +1,9 @@
+ namespace CalneBex.Models
+{
+    /// <summary>
+    /// Holds no filter fields.
+    /// </summary>
+    public class UsuarioEventoFiltroModel
+    {
+    }
+}

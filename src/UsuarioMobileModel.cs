@@ -1,0 +1,14 @@
+namespace CalneBex.Models
+{
+    /// <summary>
+    /// NotificacaoAula is nullable, so null can mean no class notification is set.
+    /// </summary>
+    public class UsuarioMobileModel
+    {
+        public int UsuarioId { get; set; }
+        public bool PermitirCalendario { get; set; }
+        public int? NotificacaoAula { get; set; }
+        public string DeviceToken { get; set; }
+        public int SistemaOperacional { get; set; }
+    }
+}
