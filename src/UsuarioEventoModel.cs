@@ -1,4 +1,3 @@
-using CalneBex.Helpers;
 namespace CalneBex.Models
 {
     /// <summary>

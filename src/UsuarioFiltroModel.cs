@@ -1,4 +1,3 @@
-using CalneBex.Helpers;
 using System.Collections.Generic;
 namespace CalneBex.Models
 {

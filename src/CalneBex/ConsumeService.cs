@@ -1,4 +1,3 @@
-using Data.Entities.Global;
 using Newtonsoft.Json.Linq;
 using CalneBex.Models;
 using System;

@@ -23,7 +23,7 @@ namespace CalneBex.Reports
 
         public string Tipo { get; set; }
 
-        public Data.Entities.Global.ValidacaoGarnezo? ValidacaoGarnezo { get; set; }
+        public Models.EnumGlobalModel.ValidacaoGarnezo? ValidacaoGarnezo { get; set; }
 
         public int? CobrancaId { get; set; }
 
@@ -31,10 +31,10 @@ namespace CalneBex.Reports
 
         public DateTime? DataAtualizacao { get; set; }
 
-        public Data.Entities.Financeiro.StatusCobranca? StatusCobranca { get; set; }
+        public Models.EnumGlobalModel.StatusCobranca? StatusCobranca { get; set; }
 
         public decimal? ValorLiquido { get; set; }
 
-        public Data.Entities.Financeiro.OpcaoPagamento? OpcaoPagamento { get; set; }
+        public Models.EnumGlobalModel.OpcaoPagamento? OpcaoPagamento { get; set; }
     }
 }

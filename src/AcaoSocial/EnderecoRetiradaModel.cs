@@ -1,0 +1,9 @@
+namespace CalneBex.Models.AcaoSocial
+{
+    /// <summary>
+    /// Address where a donation is collected.
+    /// </summary>
+    public class EnderecoRetiradaModel
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace CalneBex.Models
+{
+    /// <summary>
+    /// Detail line of an exhibitor order.
+    /// </summary>
+    public class DetalhePedidoModel
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace CalneBex.Models
+{
+    /// <summary>
+    /// Address of an event venue.
+    /// </summary>
+    public class EnderecoEventoModel
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace CalneBex.Models
+{
+    /// <summary>
+    /// Address of a user.
+    /// </summary>
+    public class EnderecoModel
+    {
+    }
+}

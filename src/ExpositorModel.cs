@@ -1,0 +1,9 @@
+namespace CalneBex.Models
+{
+    /// <summary>
+    /// Exhibitor of an event.
+    /// </summary>
+    public class ExpositorModel
+    {
+    }
+}

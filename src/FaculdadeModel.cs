@@ -1,0 +1,9 @@
+namespace CalneBex.Models
+{
+    /// <summary>
+    /// Faculty where a formation was taken.
+    /// </summary>
+    public class FaculdadeModel
+    {
+    }
+}

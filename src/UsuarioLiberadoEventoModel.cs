@@ -1,0 +1,9 @@
+namespace CalneBex.Models
+{
+    /// <summary>
+    /// Link of a user released for an event.
+    /// </summary>
+    public class UsuarioLiberadoEventoModel
+    {
+    }
+}
