@@ -20,20 +20,12 @@ namespace CalneBex.Models
         }
 
         /// <summary>
-        /// The arguments are never stored: a null boleto gives an empty Cartao, a null cartao gives
-        /// an empty Boleto, and passing neither gives both.
+        /// Holds the boleto and the cartao given; a part that is not given is a new empty one.
         /// </summary>
         public DadosPagamentoModel(BoletoModel boleto = null, CartaoModel cartao = null)
         {
-            if (boleto == null)
-            {
-                this.Cartao = new CartaoModel();
-            }
-
-            if (cartao == null)
-            {
-                this.Boleto = new BoletoModel();
-            }
+            this.Boleto = boleto ?? new BoletoModel();
+            this.Cartao = cartao ?? new CartaoModel();
         }
     }
 }

@@ -224,7 +224,7 @@ namespace CalneBex
         }
         /// <summary>
         /// Sends no credentials and no Referer, so it fits public endpoints, and it needs no
-        /// HttpContext; the contentType parameter is not applied to the request.
+        /// HttpContext.
         /// </summary>
         public static JObject Request(string url, string contentType = "application/json")
         {
@@ -232,6 +232,7 @@ namespace CalneBex
             {
                 // UTF8 decoding keeps accented characters intact when the response has no charset.
                 var client = new WebClientCaltevo() { Encoding = Encoding.UTF8 };
+                client.Headers["Content-type"] = contentType;
                 var response = client.DownloadString(url);
                 // JObject.Parse throws if the response is a JSON array or a scalar rather than an
                 // object.
@@ -264,9 +265,7 @@ namespace CalneBex
                     client.Headers["Referer"] = HttpContext.Current.Request.Url.AbsoluteUri;
                 }
                 client.Credentials = new NetworkCredential(credentials.Token, credentials.SecretToken);
-                // UploadString uses POST by default; the method parameter is not passed on, so it
-                // has no effect.
-                var modelJToken = JToken.Parse(client.UploadString(url, model.ToString()));
+                var modelJToken = JToken.Parse(client.UploadString(url, method, model.ToString()));
                 TOut result;
                 try
                 {

@@ -107,6 +107,28 @@ namespace CalneBex.Tests
         }
 
         [Fact]
+        public void RequestJObject_EnviaOMetodoPedido()
+        {
+            using (var ouvinte = new OuvinteDeTeste("1"))
+            {
+                ConsumeService.Request<int>(ouvinte.Url, servico.Credenciais, new JObject(), "PUT", referer: "http://localhost/Regionais.aspx");
+
+                Assert.Equal("PUT", ouvinte.Metodo);
+            }
+        }
+
+        [Fact]
+        public void RequestPublico_EnviaOContentTypePedido()
+        {
+            using (var ouvinte = new OuvinteDeTeste("{}"))
+            {
+                ConsumeService.Request(ouvinte.Url, "text/plain");
+
+                Assert.Equal("text/plain", ouvinte.ContentType);
+            }
+        }
+
+        [Fact]
         public void AsyncRequest_EntregaARespostaAoCallback()
         {
             var recebido = new ManualResetEventSlim();
