@@ -48,6 +48,11 @@ namespace CalneBex.Tests
                 Assert.Equal(id, lida.Id);
                 Assert.Equal("Regional Sul", lida.Descricao);
                 Assert.Equal("Porto Alegre, Curitiba", lida.ToString);
+
+                using (var ouvinte = new OuvinteDeTeste("\"Regional Sul\""))
+                {
+                    Assert.Equal("Regional Sul", ConsumeService.Request(ouvinte.Url, servico.Credenciais, id));
+                }
             }
         }
 
