@@ -327,8 +327,13 @@ namespace CalneBex
 
         private static void OnUploadAsyncCompleted<T>(object sender, UploadDataCompletedEventArgs args, Action<T> callback)
         {
-            // args.Result throws if the upload failed or was cancelled, and that exception
-            // surfaces in the completion callback, not in AsyncRequest's catch.
+            // args.Result throws if the upload failed or was cancelled, so the callback gets the
+            // default value instead, as RequestAllowNull gives it when nothing comes back.
+            if (args.Error != null || args.Cancelled)
+            {
+                callback(default(T));
+                return;
+            }
             var memoryStream = new MemoryStream(args.Result);
             var deserializer = new DataContractJsonSerializer(typeof(T));
             callback((T)deserializer.ReadObject(memoryStream));

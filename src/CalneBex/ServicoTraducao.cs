@@ -209,7 +209,7 @@ namespace CalneBex
                 case "AddBeneficiarioCartao":
                     return "Beneficiário Cartão - Cadastrar";
                 case "AddBeneficiarioCartaoAnuidade":
-                    return "Anuidade - Beneficiário Boleto - Cadastrar";
+                    return "Anuidade - Beneficiário Cartão - Cadastrar";
                 case "ConvertXmlToHtmlTableByAnuidadeGeradaId":
                     return "Anuidade - Repasse - Exibir em HTML";
                 case "ConvertXmlToHtmlTableByPath":
@@ -229,7 +229,7 @@ namespace CalneBex
                 case "GetAllAnuidadeCategoriaPrazoByAnuidadeId":
                     return "Anuidade - Categoria Prazo - Exibir por Anuidade";
                 case "GetAllAnuidadeCategoriaPrazoByFilter":
-                    return "Evento - Exibir por Categoria Prazo";
+                    return "Anuidade - Exibir por Categoria Prazo";
                 case "GetAllAnuidadeGeradaByFilter":
                     return "Anuidade - Gerada - Exibir por Filtro";
                 case "GetAllBeneficiarioBoleto":

@@ -144,6 +144,17 @@ namespace CalneBex.Tests
 
             Assert.True(recebido.Wait(TimeSpan.FromSeconds(30)));
             Assert.True(id > 0);
+
+            // A failed upload (401 here) still reaches the callback, with the default value.
+            recebido.Reset();
+            using (new ContextoHttp())
+            {
+                var erradas = new CredentialModel { Token = "token-teste", SecretToken = "errado" };
+                ConsumeService.AsyncRequest<RegionalModel, int>(servico.Url + "SaveRegional", erradas, NovaRegional("Regional Leste", "Vitória"), x => { id = x; recebido.Set(); });
+            }
+
+            Assert.True(recebido.Wait(TimeSpan.FromSeconds(30)));
+            Assert.Equal(0, id);
         }
 
         [Fact]
