@@ -60,11 +60,11 @@ namespace CalneBex
 
                 if (returnType == null) returnType = typeof(string);
 
-                modelJson = new MemoryStream(response);
-                var responseObject = new DataContractJsonSerializer(returnType);
+                var responseJson = new MemoryStream(response);
+                var deserializer = new DataContractJsonSerializer(returnType);
                 // ChangeType lets a numeric JSON value that the serializer read as another type
                 // still come back as the requested type.
-                return Convert.ChangeType(responseObject.ReadObject(modelJson), returnType);
+                return Convert.ChangeType(deserializer.ReadObject(responseJson), returnType);
 
             }
             catch (Exception err)
@@ -101,9 +101,9 @@ namespace CalneBex
                 serializer.WriteObject(modelJson, model);
                 var response = client.UploadData(url, method, modelJson.ToArray());
 
-                modelJson = new MemoryStream(response);
-                var responseObject = new DataContractJsonSerializer(typeof(TOut));
-                return (TOut)responseObject.ReadObject(modelJson);
+                var responseJson = new MemoryStream(response);
+                var deserializer = new DataContractJsonSerializer(typeof(TOut));
+                return (TOut)deserializer.ReadObject(responseJson);
             }
             catch (Exception err)
             {
@@ -142,9 +142,9 @@ namespace CalneBex
                 // instead.
                 if (response.Length == 0) return resultado;
 
-                modelJson = new MemoryStream(response);
-                var responseObject = new DataContractJsonSerializer(typeof(TOut));
-                return (TOut)responseObject.ReadObject(modelJson);
+                var responseJson = new MemoryStream(response);
+                var deserializer = new DataContractJsonSerializer(typeof(TOut));
+                return (TOut)deserializer.ReadObject(responseJson);
             }
             catch (Exception err)
             {
@@ -179,9 +179,9 @@ namespace CalneBex
 
                 if (response.Length == 0) return resultado;
 
-                modelJson = new MemoryStream(response);
-                var responseObject = new DataContractJsonSerializer(typeof(TOut));
-                return (TOut)responseObject.ReadObject(modelJson);
+                var responseJson = new MemoryStream(response);
+                var deserializer = new DataContractJsonSerializer(typeof(TOut));
+                return (TOut)deserializer.ReadObject(responseJson);
             }
             catch (Exception err)
             {
@@ -212,9 +212,9 @@ namespace CalneBex
                 var response = client.DownloadData(url);
 
 
-                var modelJson = new MemoryStream(response);
-                var responseObject = new DataContractJsonSerializer(typeof(TOut));
-                return (TOut)responseObject.ReadObject(modelJson);
+                var responseJson = new MemoryStream(response);
+                var deserializer = new DataContractJsonSerializer(typeof(TOut));
+                return (TOut)deserializer.ReadObject(responseJson);
             }
             catch (Exception err)
             {
@@ -311,7 +311,7 @@ namespace CalneBex
 
                 // The lambda captures onCompleted so the generic handler knows which TOut to
                 // deserialize.
-                client.UploadDataCompleted += new UploadDataCompletedEventHandler((x, y) => { OnUploadAsyncCompleted(x, y, onCompleted); });
+                client.UploadDataCompleted += new UploadDataCompletedEventHandler((sender, args) => { OnUploadAsyncCompleted(sender, args, onCompleted); });
                 // Adding a null handler is a no-op, so onProgress may be left out.
                 client.UploadProgressChanged += onProgress;
                 client.UploadDataAsync(new Uri(url), method, modelJson.ToArray());
