@@ -119,7 +119,6 @@ namespace CalneBex
         /// </summary>
         public static TOut RequestAllowNull<T, TOut>(string url, CredentialModel credentials, T model, string method = "POST", string contentType = "application/json", string referer = "")
         {
-            var resultado = default(TOut);
             try
             {
                 var client = new WebClientCaltevo();
@@ -140,7 +139,7 @@ namespace CalneBex
 
                 // An empty body would make ReadObject throw, so it is mapped to the default value
                 // instead.
-                if (response.Length == 0) return resultado;
+                if (response.Length == 0) return default(TOut);
 
                 var responseJson = new MemoryStream(response);
                 var deserializer = new DataContractJsonSerializer(typeof(TOut));
@@ -158,7 +157,6 @@ namespace CalneBex
         /// </summary>
         public static TOut RequestAllowNull<TOut>(string url, CredentialModel credentials, object model, string method = "POST", string contentType = "application/json", string referer = "")
         {
-            var resultado = default(TOut);
             try
             {
                 var client = new WebClientCaltevo();
@@ -177,7 +175,7 @@ namespace CalneBex
                 serializer.WriteObject(modelJson, model);
                 var response = client.UploadData(url, method, modelJson.ToArray());
 
-                if (response.Length == 0) return resultado;
+                if (response.Length == 0) return default(TOut);
 
                 var responseJson = new MemoryStream(response);
                 var deserializer = new DataContractJsonSerializer(typeof(TOut));
@@ -236,8 +234,7 @@ namespace CalneBex
                 var response = client.DownloadString(url);
                 // JObject.Parse throws if the response is a JSON array or a scalar rather than an
                 // object.
-                var model = JObject.Parse(response);
-                return model;
+                return JObject.Parse(response);
             }
             catch (Exception err)
             {
